@@ -1222,8 +1222,7 @@ namespace AxF_QusuClt
             {
                 throw new AxHost.InvalidActiveXStateException("SetupQUSU", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool SetupQUSU = ocx.SetupQUSU();
-            return SetupQUSU;
+            return ocx.SetupQUSU();
         }
         
         /// <summary>
@@ -1236,8 +1235,7 @@ namespace AxF_QusuClt
             {
                 throw new AxHost.InvalidActiveXStateException("DoQUSU", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object DoQUSU = ocx.DoQUSU();
-            return DoQUSU;
+            return ocx.DoQUSU();
         }
         
         /// <summary>
@@ -1250,8 +1248,7 @@ namespace AxF_QusuClt
             {
                 throw new AxHost.InvalidActiveXStateException("Start", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Start = ocx.Start();
-            return Start;
+            return ocx.Start();
         }
         
         /// <summary>

@@ -521,7 +521,7 @@ namespace AxF_QusuClt
             {
                 // The conversion runs before base.Font is assigned. If converting the value
                 // throws, the stored font is left unchanged.
-                object obj3 = AxHost.GetIFontFromFont(value);
+                object oleFont = AxHost.GetIFontFromFont(value);
                 // Storing on the base keeps the value while ocx is null, so the getter can return
                 // it before the control is created.
                 base.Font = value;
@@ -531,7 +531,7 @@ namespace AxF_QusuClt
                 {
                     // The control's font property is set through let_Font, which assigns the
                     // IFontDisp by value rather than by reference.
-                    ocx.let_Font((stdole.IFontDisp) obj3);
+                    ocx.let_Font((stdole.IFontDisp) oleFont);
                 }
             }
         }

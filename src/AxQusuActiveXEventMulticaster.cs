@@ -51,9 +51,9 @@ namespace AxF_QusuClt
         /// </summary>
         public virtual void OnKeyPress(ref short Key)
         {
-            IQusuActiveXEvents_OnKeyPressEvent onkeypressEvent = new IQusuActiveXEvents_OnKeyPressEvent(Key);
-            this.parent.RaiseOnOnKeyPress(this.parent, onkeypressEvent);
-            Key = onkeypressEvent.key;
+            IQusuActiveXEvents_OnKeyPressEvent keyPressEvent = new IQusuActiveXEvents_OnKeyPressEvent(Key);
+            this.parent.RaiseOnOnKeyPress(this.parent, keyPressEvent);
+            Key = keyPressEvent.key;
         }
 
         public virtual void OnPaint()
